@@ -60,6 +60,12 @@ namespace vic_kette
             // computed.
             if ((this.rB_datei.Checked == true) && (this.sFD_Speichern.ShowDialog() == DialogResult.OK))
             {
+                // A Start pressed while a run goes on closes that run's file before opening the
+                // new one.
+                if (saveStream != null)
+                {
+                    saveStream.Close();
+                }
                 saveStream = sFD_Speichern.OpenFile();
             }
             else if (this.rB_datei.Checked == true)
@@ -167,6 +173,20 @@ namespace vic_kette
                 MessageBox.Show("Schlüsselfolgen gespeichert", "Speichern IO", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 saveStream.Close();
             }
+        }
+
+        /// <summary>
+        /// Ends a running search when the window closes, which else would go on with the closed
+        /// window, and closes its file.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            abbruch = true;
+            if (saveStream != null)
+            {
+                saveStream.Close();
+            }
+            base.OnFormClosed(e);
         }
 
         private void bt_stop_Click(object sender, EventArgs e)

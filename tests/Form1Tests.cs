@@ -50,9 +50,9 @@ public class Form1Tests : IDisposable
     }
 
     // Chooses file output into path; each modal window that opens is accepted or cancelled, and
-    // with stop Stopp is pressed once the run goes on with no modal window open. Returns the
-    // titles of the modal windows seen.
-    List<string> ToFile(bool accept, bool stop = false)
+    // whileRunning (pressing Stopp, say) is done once the run goes on with no modal window open.
+    // Returns the titles of the modal windows seen.
+    List<string> ToFile(bool accept, Action whileRunning = null)
     {
         Find<RadioButton>("rB_datei").Checked = true;
         var dialog = (SaveFileDialog)typeof(Form1).GetField("sFD_Speichern", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
@@ -68,11 +68,17 @@ public class Form1Tests : IDisposable
                 (accept ? f.AcceptButton : f.CancelButton).PerformClick();
             }
             // The second tick with no modal window open comes after at least one step.
-            if (stop && open.Length == 0 && ++idleTicks == 2)
+            if (whileRunning != null && open.Length == 0 && ++idleTicks == 2)
             {
                 // A timer does not tick while its own Tick runs, so Stopp (and the message box
                 // it shows) is pressed from the message loop instead.
-                form.BeginInvoke((Action)(() => Press("bt_stop")));
+                form.BeginInvoke(whileRunning);
+            }
+            // A run that still goes on two ticks later is ended, so that its test fails and
+            // doesn't hang.
+            if (idleTicks == 4)
+            {
+                form.abbruch = true;
             }
         };
         timer.Start();
@@ -132,13 +138,22 @@ public class Form1Tests : IDisposable
     public void StoppClosesFileOfAllVariants()
     {
         Find<RadioButton>("rB_alles").Checked = true;
-        var seen = ToFile(true, true);
+        var seen = ToFile(true, () => Press("bt_stop"));
         Press("bt_Start");
         var text = File.ReadAllText(path);
         Assert.StartsWith("4217809772\r\n", text);
         Assert.Equal(0, text.Length % 12);
         Assert.False(form.saveStream.CanWrite);
         Assert.Contains("Speichern IO", seen);
+    }
+
+    [Fact]
+    public void ClosingWindowEndsRunAndClosesFile()
+    {
+        Find<RadioButton>("rB_alles").Checked = true;
+        ToFile(true, form.Close);
+        Press("bt_Start");
+        Assert.False(form.saveStream.CanWrite);
     }
 
     [Fact]
