@@ -47,7 +47,7 @@ namespace vic_kette
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.rB_alles = new System.Windows.Forms.RadioButton();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.rB_alle = new System.Windows.Forms.RadioButton();
+            this.rB_textfenster = new System.Windows.Forms.RadioButton();
             this.rB_datei = new System.Windows.Forms.RadioButton();
             this.rB_alleZyklen = new System.Windows.Forms.RadioButton();
             this.rB_suche = new System.Windows.Forms.RadioButton();
@@ -341,7 +341,7 @@ namespace vic_kette
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.rB_alle);
+            this.groupBox2.Controls.Add(this.rB_textfenster);
             this.groupBox2.Controls.Add(this.rB_datei);
             this.groupBox2.Location = new System.Drawing.Point(19, 96);
             this.groupBox2.Name = "groupBox2";
@@ -350,17 +350,17 @@ namespace vic_kette
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Fenster/Datei";
             // 
-            // rB_alle
+            // rB_textfenster
             // 
-            this.rB_alle.AutoSize = true;
-            this.rB_alle.Checked = true;
-            this.rB_alle.Location = new System.Drawing.Point(6, 19);
-            this.rB_alle.Name = "rB_alle";
-            this.rB_alle.Size = new System.Drawing.Size(78, 17);
-            this.rB_alle.TabIndex = 11;
-            this.rB_alle.TabStop = true;
-            this.rB_alle.Text = "Textfenster";
-            this.rB_alle.UseVisualStyleBackColor = true;
+            this.rB_textfenster.AutoSize = true;
+            this.rB_textfenster.Checked = true;
+            this.rB_textfenster.Location = new System.Drawing.Point(6, 19);
+            this.rB_textfenster.Name = "rB_textfenster";
+            this.rB_textfenster.Size = new System.Drawing.Size(78, 17);
+            this.rB_textfenster.TabIndex = 11;
+            this.rB_textfenster.TabStop = true;
+            this.rB_textfenster.Text = "Textfenster";
+            this.rB_textfenster.UseVisualStyleBackColor = true;
             // 
             // rB_datei
             // 
@@ -456,7 +456,7 @@ namespace vic_kette
         private System.Windows.Forms.Button bt_stop;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.RadioButton rB_datei;
-        private System.Windows.Forms.RadioButton rB_alle;
+        private System.Windows.Forms.RadioButton rB_textfenster;
         private System.Windows.Forms.RadioButton rB_suche;
         private System.Windows.Forms.RadioButton rB_alleZyklen;
         private System.Windows.Forms.RadioButton rB_alles;

@@ -131,7 +131,7 @@ namespace vic_kette
 
                 if (bo_treffer == true || rB_alles.Checked == true)             //Ziffern und Zähler ausgeben
                 {
-                    if (rB_alle.Checked == true)
+                    if (rB_textfenster.Checked == true)
                     {
                         // d_counter is the step number, so the first derived row is printed as
                         // step 1.
